@@ -9,7 +9,7 @@ namespace BadAppleResource5.Properties {
     internal partial class Resources {
         
         /// <summary>
-        ///   查找 System.Drawing.Bitmap 类型的本地化资源。
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap ba_4312 {
             get {

@@ -2,7 +2,7 @@ namespace BadAppleResource5.Properties {
     
     
     /// <summary>
-    ///   一時的でなく、型指定されたリソースなどを検索するためのクラスです。
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
     internal partial class Resources {
         
